@@ -114,7 +114,7 @@ namespace RadioBeats.Tests {
             frmMain main = StartMain();
             WhenShown("frmSettings", settings => {
                 Get<TextBox>(settings, "txtGuiBg").BackColor = Color.Teal;
-                settings.Close();
+                settings.DialogResult = DialogResult.Cancel;
             });
             Call(main, "allgmeinToolStripMenuItem_Click");
 
