@@ -415,6 +415,7 @@ namespace RadioBeats
             if (fAdd.ShowDialog() == DialogResult.Yes)
             {
                 gridSender.Rows.Add(fAdd.streamname, fAdd.url, picSternOff.Image, "Abspielen");
+                urlList.Add(fAdd.url);
             }
         }
 

@@ -41,6 +41,27 @@ namespace RadioBeats.Tests {
         }
 
         [Fact]
+        public void MediathekRefusesStreamAddedByHand() {
+            frmMain main = StartMain();
+            WhenShown("frmAddStream", add => {
+                Get<TextBox>(add, "txtName").Text = "Jazz";
+                Get<TextBox>(add, "txtUrl").Text = "http://radio.example/jazz";
+                Call(add, "btnHinzufuegen_Click");
+            });
+            Call(main, "btnAddStream_Click");
+            string refusal = null;
+            WhenShown("frmMediathek", mediathek => {
+                Answer(DialogResult.OK, text => refusal = text);
+                Call(mediathek, "gridAlleStreams_CellClick", new DataGridViewCellEventArgs(3, 3));
+                Call(mediathek, "btnSchliessen_Click");
+            });
+            Call(main, "mediathekToolStripMenuItem_Click");
+
+            Assert.Contains("Stream ist bereits in ihrer Liste!", refusal);
+            Assert.Equal(1, Get<DataGridView>(main, "gridSender").Rows.Count);
+        }
+
+        [Fact]
         public void MediathekWithoutServiceSaysErrorAndOpensEmpty() {
             NoServer();
             frmMain main = StartMain();
@@ -60,12 +81,12 @@ namespace RadioBeats.Tests {
         public void ErrorReportIsStoredByTheService() {
             frmMain main = StartMain();
             WhenShown("frmReport", report => {
-                Get<TextBox>(report, "txtBericht").Text = "Analyzer bleibt stehen";
+                Get<TextBox>(report, "txtBericht").Text = "Analyzer bleibt stehen, Grüße";
                 Call(report, "btnSenden_Click");
             });
             Call(main, "sendenToolStripMenuItem_Click");
 
-            Assert.Contains("Fehler | " + System.Environment.OSVersion + " | Analyzer bleibt stehen", File.ReadAllText(Server.Reports));
+            Assert.Contains("Fehler | " + System.Environment.OSVersion + " | Analyzer bleibt stehen, Grüße", File.ReadAllText(Server.Reports));
         }
 
         [Fact]
