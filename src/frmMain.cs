@@ -19,6 +19,7 @@ namespace RadioBeats
         int playIndex = 0;
         int muteLautstaerke = 0;
         string streamSpeicherOrt;
+        bool geladen = false;
 
         #endregion
 
@@ -54,6 +55,11 @@ namespace RadioBeats
 
         private void frmMain_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again whenever ShowInTaskbar recreates the window.
+            if (geladen)
+                return;
+            geladen = true;
+
             layoutLaden();
             senderListeLaden();
 
@@ -525,6 +531,9 @@ namespace RadioBeats
             WindowState = FormWindowState.Normal;
             TopMost = false;
             this.Focus();
+            // Mono stacks the recreated child windows anew; showing again restores their order.
+            Hide();
+            Show();
         }
 
         private void stummToolStripMenuItem_Click(object sender, EventArgs e)

@@ -32,14 +32,18 @@ namespace RadioBeats.Tests {
 
         [Fact]
         public void MinimiseToTrayAndRestoreFromTrayMenu() {
+            new StreamRW("bin/stream.cfg").AddStream("Rock Welle", "http://radio.example/rock");
             frmMain main = StartMain();
             Call(main, "minimierenToolStripMenuItem_Click");
             Pump(() => !main.ShowInTaskbar);
             Assert.False(main.ShowInTaskbar);
 
             Call(main, "öffnenToolStripMenuItem_Click");
+            Pump(() => false);
             Assert.Equal(FormWindowState.Normal, main.WindowState);
             Assert.True(main.ShowInTaskbar);
+            // Recreating the window must not load the list a second time.
+            Assert.Equal(1, Get<DataGridView>(main, "gridSender").Rows.Count);
         }
 
         [Fact]
