@@ -376,6 +376,8 @@ namespace RadioBeats
                         if (result == DialogResult.Yes)
                         {
                             gridSender.Rows.Add(title, url, picSternOff.Image, "Abspielen");
+                            srw.AddStream(title, url);
+                            urlList.Add(url);
 
                             // e.RowIndex is still valid here because the row is removed before
                             // anything else changes gridFav.
@@ -861,6 +863,8 @@ namespace RadioBeats
                     if (result == DialogResult.Yes)
                     {
                         gridSender.Rows.Add(title, url, picSternOff.Image, "Abspielen");
+                        srw.AddStream(title, url);
+                        urlList.Add(url);
 
                         gridFav.Rows.Remove(gridFav.CurrentRow);
                         srw.DeleteFav(title, url);

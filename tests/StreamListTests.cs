@@ -78,6 +78,7 @@ namespace RadioBeats.Tests {
             Assert.Equal(listRows, Get<DataGridView>(main, "gridSender").Rows.Count);
             Assert.Equal(favourites, Get<DataGridView>(main, "gridFav").Rows.Count);
             Assert.Equal(favourites * 2, srw.GetFavList().Length);
+            Assert.Equal(listRows * 2, srw.GetStreamList().Length);
         }
 
         [Fact]
