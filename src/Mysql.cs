@@ -32,9 +32,8 @@ namespace RadioBeats {
                 return erg;
             } catch (Exception e) {
                 MessageBox.Show(e.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
-                // After an error, this returns whatever erg held from the previous call, or null
-                // if no call ever succeeded.
-                return erg;
+                // After an error there is no list, whatever an earlier call left in erg.
+                return null;
             }
         }
 
@@ -51,7 +50,7 @@ namespace RadioBeats {
                 return erg;
             } catch (Exception e) {
                 MessageBox.Show(e.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
-                return erg;
+                return null;
             }
         }
 

@@ -104,9 +104,10 @@ namespace RadioBeats
         private void updController_updateFound(object sender, appEventArgs.updateFoundEventArgs e)
         {
             notifyMain.ShowBalloonTip(3000, "Neue Version verfügbar", "Du kannst eine neue Version herunterladen!", ToolTipIcon.Info);
-            // Each time an update is found, another BalloonTipClicked handler is added. Save
-            // balloons add their own handler as well, so one click runs every handler attached so
-            // far.
+            // A click on the balloon runs only the handler of the balloon shown last, once: save
+            // balloons swap in their own handler the same way.
+            notifyMain.BalloonTipClicked -= new EventHandler(notifyMain_BalloonTipClicked);
+            notifyMain.BalloonTipClicked -= new EventHandler(notifyMain_BalloonTipClicked2);
             notifyMain.BalloonTipClicked += new EventHandler(notifyMain_BalloonTipClicked);
 
             // The last entry of newUpdatePackages is taken as the newest version available.
@@ -206,8 +207,11 @@ namespace RadioBeats
             if (metroTabMain.SelectedIndex == 0) //ALLE SENDER
             {
                 // playIndex wraps around so that next and back cycle through the list. Past the
-                // last row it goes back to row 0; below zero it jumps to the last row. On an empty
-                // grid both bounds fail and Rows[...] throws.
+                // last row it goes back to row 0; below zero it jumps to the last row. An empty
+                // grid plays nothing.
+                if (gridSender.Rows.Count == 0)
+                    return;
+
                 if (playIndex > gridSender.Rows.Count - 1)
                     playIndex = 0;
                 else if (playIndex < 0)
@@ -227,6 +231,9 @@ namespace RadioBeats
             }
             else //FAVORITEN
             {
+                if (gridFav.Rows.Count == 0)
+                    return;
+
                 if (playIndex > gridFav.Rows.Count - 1)
                     playIndex = 0;
                 else if (playIndex < 0)
@@ -486,6 +493,10 @@ namespace RadioBeats
                 {
                     // The row is removed from storage first, then from urlList, then from the
                     // grid, because both earlier steps read the current row's cells.
+                    // lastrowIndex follows its row up when a row above it goes, and leaves a
+                    // deleted row.
+                    if (lastrowIndex > 0 && lastrowIndex >= gridSender.CurrentRow.Index)
+                        lastrowIndex--;
                     srw.DeleteStream(gridSender.Rows[gridSender.CurrentRow.Index].Cells[0].Value.ToString(), gridSender.Rows[gridSender.CurrentRow.Index].Cells[1].Value.ToString());
                     // urlList.Remove drops the first equal URL only, matching one entry per
                     // deleted row.
@@ -735,9 +746,8 @@ namespace RadioBeats
         {
             if (metroTabMain.SelectedIndex == 0)
             {
-                // Saving needs a selected current row; with none, CurrentRow is null and this line
-                // throws.
-                if (gridSender.CurrentRow.Selected)
+                // Saving needs a selected current row; with none, nothing is saved.
+                if (gridSender.CurrentRow != null && gridSender.CurrentRow.Selected)
                 {
                     FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
                     folderBrowserDialog.Description = "Speicherort";
@@ -750,9 +760,10 @@ namespace RadioBeats
                     {
                         string name = gridSender.CurrentRow.Cells[0].Value.ToString();
                         string url = gridSender.CurrentRow.Cells[1].Value.ToString();
-                        // The file name is the stream name taken as is, with ".m3u" appended; the
-                        // file holds a single line, the URL.
-                        streamSpeicherOrt = folderBrowserDialog.SelectedPath + "/" + name + ".m3u";
+                        // The file name is the stream name, with characters that no file name
+                        // may hold replaced by "_" and ".m3u" appended; the file holds a single
+                        // line, the URL.
+                        streamSpeicherOrt = folderBrowserDialog.SelectedPath + "/" + String.Join("_", name.Split(Path.GetInvalidFileNameChars())) + ".m3u";
 
                         using (StreamWriter outputFile = new StreamWriter(streamSpeicherOrt))
                         {
@@ -760,13 +771,15 @@ namespace RadioBeats
                         }
 
                         notifyMain.ShowBalloonTip(3000, "Speichern", "Streamdatei wurde lokal gespeichert!\n\n(Klick öffne Verzeichnis)", ToolTipIcon.Info);
+                        notifyMain.BalloonTipClicked -= new EventHandler(notifyMain_BalloonTipClicked);
+                        notifyMain.BalloonTipClicked -= new EventHandler(notifyMain_BalloonTipClicked2);
                         notifyMain.BalloonTipClicked += new EventHandler(notifyMain_BalloonTipClicked2);
                     }
                 }
             }
             else
             {
-                if (gridFav.CurrentRow.Selected)
+                if (gridFav.CurrentRow != null && gridFav.CurrentRow.Selected)
                 {
                     FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
                     folderBrowserDialog.Description = "Speicherort";
@@ -778,7 +791,7 @@ namespace RadioBeats
                     {
                         string name = gridFav.CurrentRow.Cells[0].Value.ToString();
                         string url = gridFav.CurrentRow.Cells[1].Value.ToString();
-                        streamSpeicherOrt = folderBrowserDialog.SelectedPath + "/" + name + ".m3u";
+                        streamSpeicherOrt = folderBrowserDialog.SelectedPath + "/" + String.Join("_", name.Split(Path.GetInvalidFileNameChars())) + ".m3u";
 
                         using (StreamWriter outputFile = new StreamWriter(streamSpeicherOrt))
                         {
@@ -786,6 +799,8 @@ namespace RadioBeats
                         }
 
                         notifyMain.ShowBalloonTip(3000, "Speichern", "Streamdatei wurde lokal gespeichert!\n\n(Klick öffne Verzeichnis)", ToolTipIcon.Info);
+                        notifyMain.BalloonTipClicked -= new EventHandler(notifyMain_BalloonTipClicked);
+                        notifyMain.BalloonTipClicked -= new EventHandler(notifyMain_BalloonTipClicked2);
                         notifyMain.BalloonTipClicked += new EventHandler(notifyMain_BalloonTipClicked2);
                     }
                 }
@@ -814,11 +829,14 @@ namespace RadioBeats
 
             if (metroTabMain.SelectedIndex == 0)
             {
+                if (gridSender.CurrentRow == null)
+                    return;
+
                 url = gridSender.CurrentRow.Cells[1].Value.ToString();
                 title = gridSender.CurrentRow.Cells[0].Value.ToString();
 
                 // The toolbar toggle mirrors the cell-click star logic, but it acts on CurrentRow;
-                // with no current row it throws.
+                // with no current row it does nothing.
                 if (CompareImages((Bitmap)gridSender.CurrentRow.Cells[2].Value, (Bitmap)picSternOff.Image))
                 {
                     gridSender.CurrentRow.Cells[2].Value = picSternOn.Image;
@@ -842,6 +860,9 @@ namespace RadioBeats
             }
             else
             {
+                if (gridFav.CurrentRow == null)
+                    return;
+
                 url = gridFav.CurrentRow.Cells[1].Value.ToString();
                 title = gridFav.CurrentRow.Cells[0].Value.ToString();
                 exist = false;

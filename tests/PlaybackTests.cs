@@ -65,6 +65,19 @@ namespace RadioBeats.Tests {
         }
 
         [Fact]
+        public void PlayAfterThePlayedLastRowIsDeleted() {
+            frmMain main = StartMain();
+            DataGridView grid = Get<DataGridView>(main, "gridSender");
+            Call(main, "gridSender_CellDoubleClick", new DataGridViewCellEventArgs(0, 1));
+            grid.CurrentCell = grid[0, 1];
+            Answer(DialogResult.Yes);
+            Call(main, "löschenToolStripMenuItem_Click");
+            Call(main, "btnPlay_Click");
+
+            Assert.Equal("Rock Welle", Headline(main));
+        }
+
+        [Fact]
         public void NextOnFavouritesTabPlaysFavourites() {
             new StreamRW("bin/stream.cfg").AddFav("Klassik Hören", Klassik);
             frmMain main = StartMain();

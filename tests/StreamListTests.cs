@@ -1,5 +1,8 @@
+using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -127,14 +130,7 @@ namespace RadioBeats.Tests {
             Assert.Equal(new[] { "Rock Welle", Rock, "Jazz Lounge", "http://radio.example/jazz2" }, srw.GetStreamList());
         }
 
-        [Theory]
-        [InlineData(0, "gridSender")]
-        [InlineData(1, "gridFav")]
-        public void SaveStreamWritesM3uIntoChosenFolder(int tab, string gridName) {
-            srw.AddStream("Rock Welle", Rock);
-            srw.AddFav("Rock Welle", Rock);
-            frmMain main = StartMain();
-            Get<TabControl>(main, "metroTabMain").SelectedIndex = tab;
+        private void SaveFirstRow(frmMain main, string gridName) {
             DataGridView grid = Get<DataGridView>(main, gridName);
             grid.CurrentCell = grid[0, 0];
             grid.Rows[0].Selected = true;
@@ -142,8 +138,50 @@ namespace RadioBeats.Tests {
             Directory.CreateDirectory("Desktop");
             WhenShown("DialogForm", dialog => dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick());
             Call(main, "dateiSpeichernToolStripMenuItem_Click");
+        }
 
-            Assert.Equal(Rock, File.ReadAllText(Path.Combine("Desktop", "Rock Welle.m3u")).Trim());
+        [Theory]
+        [InlineData(0, "gridSender")]
+        [InlineData(1, "gridFav")]
+        public void SaveStreamWritesM3uIntoChosenFolder(int tab, string gridName) {
+            // "/" may stand in no file name.
+            srw.AddStream("AC/DC Radio", Rock);
+            srw.AddFav("AC/DC Radio", Rock);
+            frmMain main = StartMain();
+            Get<TabControl>(main, "metroTabMain").SelectedIndex = tab;
+            SaveFirstRow(main, gridName);
+
+            Assert.Equal(Rock, File.ReadAllText(Path.Combine("Desktop", "AC_DC Radio.m3u")).Trim());
+        }
+
+        [Fact]
+        public void BalloonClickRunsOnlyTheLastBalloonsHandlerOnce() {
+            srw.AddStream("Rock Welle", Rock);
+            Properties.Settings.Default.StartUpdateSuchen = true;
+            frmMain main = StartMain();
+            Pump(() => Properties.Settings.Default.NeueVersion == "1.2.0.0");
+            SaveFirstRow(main, "gridSender");
+            SaveFirstRow(main, "gridSender");
+
+            NotifyIcon notify = Get<NotifyIcon>(main, "notifyMain");
+            EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(notify);
+            Delegate clicked = events[typeof(NotifyIcon).GetField("BalloonTipClickedEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)];
+            Assert.Equal(new[] { "notifyMain_BalloonTipClicked2" }, clicked.GetInvocationList().Select(handler => handler.Method.Name));
+        }
+
+        [Fact]
+        public void EmptyListsPlaySaveAndStarNothing() {
+            frmMain main = StartMain();
+            foreach (int tab in new[] { 0, 1 }) {
+                Get<TabControl>(main, "metroTabMain").SelectedIndex = tab;
+                Call(main, "btnPlay_Click");
+                Call(main, "btnBack_Click");
+                Call(main, "dateiSpeichernToolStripMenuItem_Click");
+                Call(main, "btnAddFav_Click");
+            }
+
+            Assert.Equal("Kein Stream aktiv", Get<MetroSuite.MetroPanelCategoryH>(main, "panelMenu").TextHeadline);
+            Assert.Equal("", File.ReadAllText(StreamCfg));
         }
     }
 }
