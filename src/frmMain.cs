@@ -70,7 +70,7 @@ namespace RadioBeats
         private void layoutLaden()
         {
             notifyMain.Visible = true;
-            lblVersion.Text = "Radio Beats - BETA v." + Application.ProductVersion.ToString();
+            lblVersion.Text = "Radio Beats - BETA v." + Application.ProductVersion;
 
             Color bgColor = Properties.Settings.Default.MainBg;
             panelTopBottom.BackColor = bgColor;
@@ -82,7 +82,7 @@ namespace RadioBeats
             {
                 // The running version is stored first, so NeueVersion holds the current version
                 // unless updateFound overwrites it with a newer one.
-                Properties.Settings.Default.NeueVersion = Application.ProductVersion.ToString();
+                Properties.Settings.Default.NeueVersion = Application.ProductVersion;
                 Properties.Settings.Default.Save();
 
                 // The updateFound handler is attached after the async check has started. A result
@@ -304,8 +304,6 @@ namespace RadioBeats
             if (gridSender.Columns[e.ColumnIndex].Name == "play")
             {
                 playIndex = e.RowIndex;
-                url = gridSender.Rows[playIndex].Cells[1].Value.ToString();
-                title = gridSender.Rows[playIndex].Cells[0].Value.ToString();
                 btnPlay_Click(null, null);
             }
 
@@ -348,8 +346,6 @@ namespace RadioBeats
             if (gridFav.Columns[e.ColumnIndex].Name == "plays")
             {
                 playIndex = e.RowIndex;
-                url = gridFav.Rows[playIndex].Cells[1].Value.ToString();
-                title = gridFav.Rows[playIndex].Cells[0].Value.ToString();
                 btnPlay_Click(null, null);
             }
 
@@ -574,17 +570,12 @@ namespace RadioBeats
         private void gridSender_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             playIndex = e.RowIndex;
-            String url = gridSender.Rows[playIndex].Cells[1].Value.ToString();
-            String title = gridSender.Rows[playIndex].Cells[0].Value.ToString();
             btnPlay_Click(null, null);
         }
 
         private void gridFav_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             playIndex = e.RowIndex;
-            String url = gridFav.Rows[playIndex].Cells[1].Value.ToString();
-            String title = gridFav.Rows[playIndex].Cells[0].Value.ToString();
-
             btnPlay_Click(null, null);
         }
 

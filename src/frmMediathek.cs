@@ -38,15 +38,14 @@ namespace RadioBeats {
         }
 
         private void gridAlleStreams_CellClick(object sender, DataGridViewCellEventArgs e) {
-            int row = 0;
-            row = e.RowIndex;
+            int row = e.RowIndex;
 
             // The caller must assign urlList, gridMain and notify before a click in the add
             // column.
             if (gridAlleStreams.Columns[e.ColumnIndex].Name == "add"){
                 // The hidden URL column is the duplicate key, so two streams with the same URL but
                 // different names count as one.
-                if(urlList.Contains((gridAlleStreams.Rows[row].Cells[1].Value.ToString()))){
+                if(urlList.Contains(gridAlleStreams.Rows[row].Cells[1].Value.ToString())){
                     MessageBox.Show("Stream ist bereits in ihrer Liste!", "Vorhanden", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                 }else{
                     string name = gridAlleStreams.Rows[row].Cells[0].Value.ToString();

@@ -85,7 +85,7 @@ namespace RadioBeats {
         }
 
         private void SettingsLaden() {
-            this.lblInstallierteVersion.Text = "Installierte Version: " + Application.ProductVersion.ToString();
+            this.lblInstallierteVersion.Text = "Installierte Version: " + Application.ProductVersion;
             this.lblAktuellsteVersion.Text = "Aktuellste Version:  " + Properties.Settings.Default.NeueVersion;
             this.checkBenachritigungStreamWechsel.Checked = Properties.Settings.Default.MsgStreamWechsel;
             this.checkLautstaerkeSpeichern.Checked = Properties.Settings.Default.LautstaerkeSpeichern;
